@@ -23,9 +23,7 @@ namespace B.UTIL
                 server_protocol = "http://";
             else
                 server_protocol = "https://";
-            string server_url = server_protocol + server_name + server_port;
-
-            return server_url.ToString();
+            return server_protocol + server_name + server_port;
         }
     }
 }
