@@ -1,6 +1,6 @@
 namespace B.DAL
 {
-    #region EntitySets
+    #region Entities
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
